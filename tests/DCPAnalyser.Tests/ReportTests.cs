@@ -1,5 +1,7 @@
+using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using DCPAnalyser;
 using Xunit;
 
@@ -7,8 +9,15 @@ namespace DCPAnalyser.Tests
 {
     public class ReportTests
     {
-        /// <summary>Writes a table of the given rows to an XML file and prints it in the given mode.</summary>
-        private static string[] Print(string mode, params string[][] rows)
+        private static readonly string[][] Deliveries =
+        {
+            new[] { "E1", "P1", "Apples", "1 Main St", "08:00" },
+            new[] { "E2", "P2", "Pears", "2 High St", "09:30" },
+            new[] { "E3", "P3", "Plums", "3 Low Rd", "11:15" },
+        };
+
+        /// <summary>Writes the rows to an XML file, prints it through the start, returns the page.</summary>
+        private static string[] Print(string mode, string[][] rows)
         {
             DataTable table = new DataTable("Row");
             for (int column = 0; column < rows[0].Length; column++)
@@ -23,26 +32,62 @@ namespace DCPAnalyser.Tests
             dataSet.Tables.Add(table);
             string data = Path.GetTempFileName();
             string output = Path.GetTempFileName();
-            dataSet.WriteXml(data);
+            try
+            {
+                dataSet.WriteXml(data);
+                Program.Main(new[] { mode, data, output });
+                return File.ReadAllLines(output);
+            }
+            finally
+            {
+                File.Delete(data);
+                File.Delete(output);
+            }
+        }
 
-            Program.Main(new[] { mode, data, output });
+        private static string[] TableLines(string[] page) => page.Where(line => line.Contains(" | ")).ToArray();
 
-            string[] lines = File.ReadAllLines(output);
-            File.Delete(data);
-            File.Delete(output);
-            return lines;
+        [Fact]
+        public void PriceListPrintsHeaderRowThenEveryDataRow()
+        {
+            Assert.Equal(new[]
+            {
+                "N-DELIV-EVENTD | PROOF | PRODUCT | DELIV-ADD | N-DELIV-TM",
+                "E1 | P1 | Apples | 1 Main St | 08:00",
+                "E2 | P2 | Pears | 2 High St | 09:30",
+                "E3 | P3 | Plums | 3 Low Rd | 11:15",
+            }, TableLines(Print("price", Deliveries)));
         }
 
         [Fact]
-        public void PriceListPrintsHeaderRowThenDataRows()
+        public void SalesSummaryPrintsHeaderRowThenEveryDataRow()
         {
-            string[] lines = Print("price",
-                new[] { "E1", "P1", "Apples", "1 Main St", "08:00" },
-                new[] { "E2", "P2", "Pears", "2 High St", "09:30" });
+            Assert.Equal(new[]
+            {
+                "Name | MLE | MLE 95% CI | MLE 95% LCL | MLE 95% UCL",
+                "E1 | P1 | Apples | 1 Main St | 08:00",
+                "E2 | P2 | Pears | 2 High St | 09:30",
+                "E3 | P3 | Plums | 3 Low Rd | 11:15",
+            }, TableLines(Print("sales", Deliveries)));
+        }
 
-            int header = System.Array.IndexOf(lines, "N-DELIV-EVENTD | PROOF | PRODUCT | DELIV-ADD | N-DELIV-TM");
-            Assert.True(header > 0);
-            Assert.Equal("E1 | P1 | Apples | 1 Main St | 08:00", lines[header + 1]);
+        [Fact]
+        public void SummaryPrintsLandscapeA4Page()
+        {
+            string[] page = Print("summary", Deliveries);
+
+            Assert.Equal("A4 1169 x 827 Landscape", page[0]);
+            Assert.Equal(3, page.Count(line => line == "Chart"));
+        }
+
+        [Theory]
+        [InlineData("price")]
+        [InlineData("sales")]
+        public void TableOfFewerThanFiveColumnsFailsToPrint(string mode)
+        {
+            string[][] fourColumns = Deliveries.Select(row => row.Take(4).ToArray()).ToArray();
+
+            Assert.Throws<IndexOutOfRangeException>(() => Print(mode, fourColumns));
         }
     }
 }

@@ -99,9 +99,7 @@ namespace App.Reports
             // This is 827 - 100 - 100 = 627 for A4 with the designer margins, the same width as
             // the header table.
             table.WidthF = PageWidth - Margins.Left - Margins.Right;
-            // This stops at rows - 1, so the last DataTable row never becomes a table row. With
-            // zero or one data row the loop does not run and the table has no rows.
-            for (int i = 0; i < rows - 1; i++)
+            for (int i = 0; i < rows; i++)
             {
                 DevExpress.XtraReports.UI.XRTableRow tableRow = new DevExpress.XtraReports.UI.XRTableRow();
 

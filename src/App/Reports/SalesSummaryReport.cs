@@ -93,7 +93,7 @@ namespace App.Reports
             // both tables.
             table.WidthF=PageWidth-Margins.Left-Margins.Right;
             
-            for(int i=0;i<rowCount-1;i++)
+            for(int i=0;i<rowCount;i++)
             {
                 DevExpress.XtraReports.UI.XRTableRow row=new DevExpress.XtraReports.UI.XRTableRow();
                 
