@@ -2,7 +2,9 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using App.Reports;
 using DCPAnalyser;
+using DevExpress.XtraReports.UI;
 using Xunit;
 
 namespace DCPAnalyser.Tests
@@ -16,8 +18,7 @@ namespace DCPAnalyser.Tests
             new[] { "E3", "P3", "Plums", "3 Low Rd", "11:15" },
         };
 
-        /// <summary>Writes the rows to an XML file, prints it through the start, returns the page.</summary>
-        private static string[] Print(string mode, string[][] rows)
+        private static DataTable ToTable(string[][] rows)
         {
             DataTable table = new DataTable("Row");
             for (int column = 0; column < rows[0].Length; column++)
@@ -28,6 +29,13 @@ namespace DCPAnalyser.Tests
             {
                 table.Rows.Add(row);
             }
+            return table;
+        }
+
+        /// <summary>Writes the rows to an XML file, prints it through the start, returns the page.</summary>
+        private static string[] Print(string mode, string[][] rows)
+        {
+            DataTable table = ToTable(rows);
             DataSet dataSet = new DataSet("Data");
             dataSet.Tables.Add(table);
             string data = Path.GetTempFileName();
@@ -78,6 +86,26 @@ namespace DCPAnalyser.Tests
 
             Assert.Equal("A4 1169 x 827 Landscape", page[0]);
             Assert.Equal(3, page.Count(line => line == "Chart"));
+        }
+
+        [Theory]
+        [InlineData("price")]
+        [InlineData("sales")]
+        public void PrintingTheSameReportAgainPrintsEachRowOnce(string mode)
+        {
+            DataTable table = ToTable(Deliveries);
+            XtraReport report = mode == "price" ? new PriceListReport(table) : (XtraReport)new SalesSummaryReport(table);
+            string output = Path.GetTempFileName();
+            try
+            {
+                report.CreateDocument();
+                report.ExportToText(output);
+                Assert.Equal(Deliveries.Length + 1, TableLines(File.ReadAllLines(output)).Length);
+            }
+            finally
+            {
+                File.Delete(output);
+            }
         }
 
         [Theory]

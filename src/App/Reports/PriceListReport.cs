@@ -15,6 +15,7 @@ namespace App.Reports
         private DevExpress.XtraReports.UI.DetailBand detailBand;
         private DevExpress.XtraReports.UI.TopMarginBand topMarginBand;
         private DevExpress.XtraReports.UI.BottomMarginBand bottomMarginBand;
+        private DevExpress.XtraReports.UI.XRTable priceTable;
 
         public DevExpress.XtraReports.UI.XRPictureBox ProductPhoto;
         public DevExpress.XtraReports.UI.XRLabel DescriptionValueLabel;
@@ -157,8 +158,11 @@ namespace App.Reports
         private void PriceListReport_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
         {
             // A new table is built on each BeforePrint, so it shows priceData as it is when
-            // printing starts, not when the report was constructed.
-            var unusedResult = detailBand.Controls.Add(BuildPriceTable());
+            // printing starts, not when the report was constructed. It replaces the table of an
+            // earlier pass.
+            detailBand.Controls.Remove(priceTable);
+            priceTable = BuildPriceTable();
+            var unusedResult = detailBand.Controls.Add(priceTable);
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

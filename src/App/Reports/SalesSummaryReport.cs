@@ -18,6 +18,7 @@ namespace App.Reports
         private DevExpress.XtraReports.UI.TopMarginBand topMarginBand;
         private DevExpress.XtraReports.UI.BottomMarginBand bottomMarginBand;
         private DevExpress.XtraReports.UI.DetailBand detailBand;
+        private DevExpress.XtraReports.UI.XRTable detailTable;
         private DevExpress.XtraReports.UI.XRLine headerLine;
         public DevExpress.XtraReports.UI.XRLabel LeftCaption5;
         public DevExpress.XtraReports.UI.XRLabel DescriptionLabel;
@@ -139,8 +140,11 @@ namespace App.Reports
         [DebuggerStepThrough()]
         private void SalesSummaryReport_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // With no rows in the table, an empty table with no data rows is still added.
-            detailBand.Controls.Add(BuildDetailTable());
+            // With no rows in the table, an empty table with no data rows is still added. It
+            // replaces the table of an earlier pass.
+            detailBand.Controls.Remove(detailTable);
+            detailTable = BuildDetailTable();
+            detailBand.Controls.Add(detailTable);
         }
         
         [DebuggerStepThrough()]
