@@ -11,7 +11,7 @@ namespace App.Reports
         // Above the highest offset that the code reads (33140), plus a four-byte length.
         private const int BlankTableLength = 33145;
 
-        internal static byte[] c1b175d8e30f0591328b3fbc5d8962c27(long key, Stream stream)
+        internal static byte[] ReadTable(long key, Stream stream)
         {
             return new byte[BlankTableLength];
         }
