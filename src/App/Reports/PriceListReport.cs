@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using DevExpress.XtraPrinting;
 
 namespace App.Reports
 {
@@ -81,10 +80,10 @@ namespace App.Reports
             int rows = priceData.Rows.Count;
 
             DevExpress.XtraReports.UI.XRTable table = new DevExpress.XtraReports.UI.XRTable();
-            table.Borders = (BorderSide)((((DevExpress.XtraPrinting.BorderSide.Left
-                                            | DevExpress.XtraPrinting.BorderSide.Top)
-                                           | DevExpress.XtraPrinting.BorderSide.Right)
-                                          | DevExpress.XtraPrinting.BorderSide.Bottom));
+            table.Borders = DevExpress.XtraPrinting.BorderSide.Left
+                            | DevExpress.XtraPrinting.BorderSide.Top
+                            | DevExpress.XtraPrinting.BorderSide.Right
+                            | DevExpress.XtraPrinting.BorderSide.Bottom;
 
             table.BorderColor = System.Drawing.Color.Navy;
             table.BorderWidth = 1f;
@@ -108,7 +107,7 @@ namespace App.Reports
                 {
                     DevExpress.XtraReports.UI.XRTableCell tableCell = new DevExpress.XtraReports.UI.XRTableCell();
 
-                    int result = tableRow.Cells.Add(tableCell);
+                    tableRow.Cells.Add(tableCell);
                 }
 
                 // Columns are read by position 0 to 4. The DataTable needs at least five columns,
@@ -136,7 +135,7 @@ namespace App.Reports
                 tableRow.Cells[4].TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                 tableRow.Cells[4].WidthF = 118.28f;
 
-                int aff = table.Rows.Add(tableRow);
+                table.Rows.Add(tableRow);
             }
             table.EndInit();
 
@@ -147,10 +146,10 @@ namespace App.Reports
         [System.Diagnostics.DebuggerStepThrough()]
         private void ResizeTable_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            DevExpress.XtraReports.UI.XRTable tableCell = ((DevExpress.XtraReports.UI.XRTable)(sender));
+            DevExpress.XtraReports.UI.XRTable table = (DevExpress.XtraReports.UI.XRTable)sender;
 
-            tableCell.LocationF = new DevExpress.Utils.PointFloat(0F, 0F);
-            tableCell.WidthF = PageWidth - Margins.Left - Margins.Right;
+            table.LocationF = new DevExpress.Utils.PointFloat(0F, 0F);
+            table.WidthF = PageWidth - Margins.Left - Margins.Right;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -162,7 +161,7 @@ namespace App.Reports
             // earlier pass.
             detailBand.Controls.Remove(priceTable);
             priceTable = BuildPriceTable();
-            var unusedResult = detailBand.Controls.Add(priceTable);
+            detailBand.Controls.Add(priceTable);
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
