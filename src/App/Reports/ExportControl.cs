@@ -22,14 +22,11 @@ namespace App.Reports
             dialog.FilterIndex = 1;
             dialog.RestoreDirectory = true;
 
-            SaveFileDialog target = dialog;
             string prefix = EmbeddedStringTable.ReadString(32942);
-            string title = this.reportTitle;
             string separator = EmbeddedStringTable.ReadString(24944);
-            DateTime now = System.DateTime.Now;
             // The suggested name is prefix, title, separator, then the local time of the click in
             // a format from the string table. A null title adds nothing.
-            target.FileName = prefix + title + separator + now.ToString(EmbeddedStringTable.ReadString(32997));
+            dialog.FileName = prefix + this.reportTitle + separator + DateTime.Now.ToString(EmbeddedStringTable.ReadString(32997));
 
             // Nothing is written unless the user confirms with OK, so cancelling leaves no file.
             if (dialog.ShowDialog() == DialogResult.OK)
